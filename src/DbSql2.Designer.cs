@@ -7,10 +7,139 @@ namespace ArchFund.Data {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DbSql2 : System.Data.DataSet {
+        
+        private tblINVENTORYOLDDataTable tabletblINVENTORYOLD;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public DbSql2() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tblINVENTORYOLDDataTable tblINVENTORYOLD {
+            get {
+                return this.tabletblINVENTORYOLD;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "DbSql2";
+            this.tabletblINVENTORYOLD = new tblINVENTORYOLDDataTable();
+            base.Tables.Add(this.tabletblINVENTORYOLD);
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class tblINVENTORYOLDDataTable : global::System.Data.TypedTableBase<tblINVENTORYOLDRow> {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnOwnerID;
+            
+            private global::System.Data.DataColumn columnCreationDateTime;
+            
+            private global::System.Data.DataColumn columnStatusID;
+            
+            private global::System.Data.DataColumn columnDeleted;
+            
+            private global::System.Data.DataColumn columnISN_INVENTORY;
+            
+            private global::System.Data.DataColumn columnISN_FUND;
+            
+            private global::System.Data.DataColumn columnISN_SECURLEVEL;
+            
+            private global::System.Data.DataColumn columnSECURITY_CHAR;
+            
+            private global::System.Data.DataColumn columnSECURITY_REASON;
+            
+            private global::System.Data.DataColumn columnISN_INVENTORY_TYPE;
+            
+            private global::System.Data.DataColumn columnISN_RECEIPT_SOURCE;
+            
+            private global::System.Data.DataColumn columnISN_RECEIPT_REASON;
+            
+            private global::System.Data.DataColumn columnISN_DOC_KIND;
+            
+            private global::System.Data.DataColumn columnISN_INVENTORY_STORAGE;
+            
+            private global::System.Data.DataColumn columnISN_REPRODUCTION_METHOD;
+            
+            private global::System.Data.DataColumn columnISN_REQUIRED_WORK;
+            
+            private global::System.Data.DataColumn columnINVENTORY_NUM_1;
+            
+            private global::System.Data.DataColumn columnINVENTORY_NUM_2;
+            
+            private global::System.Data.DataColumn columnINVENTORY_NUM_3;
+            
+            private global::System.Data.DataColumn columnINVENTORY_NAME;
+            
+            private global::System.Data.DataColumn columnINVENTORY_KIND;
+            
+            private global::System.Data.DataColumn columnINVENTORY_KEEP_PERIOD;
+            
+            private global::System.Data.DataColumn columnCOPY_COUNT;
+            
+            private global::System.Data.DataColumn columnDOC_START_YEAR;
+            
+            private global::System.Data.DataColumn columnDOC_START_YEAR_INEXACT;
+            
+            private global::System.Data.DataColumn columnDOC_END_YEAR;
+            
+            private global::System.Data.DataColumn columnDOC_END_YEAR_INEXACT;
+            
+            private global::System.Data.DataColumn columnCATALOGUING;
+            
+            private global::System.Data.DataColumn columnPRESENCE_FLAG;
+            
+            private global::System.Data.DataColumn columnABSENCE_REASON;
+            
+            private global::System.Data.DataColumn columnMOVEMENT_NOTE;
+            
+            private global::System.Data.DataColumn columnUNITS_WITH_TREASURES_COUNT;
+            
+            private global::System.Data.DataColumn columnMUSEUM_UNITS_COUNT;
+            
+            private global::System.Data.DataColumn columnANNOTATE;
+            
+            private global::System.Data.DataColumn columnWEIGHT;
+            
+            private global::System.Data.DataColumn columnINVENTORY_DOC_WORK;
+            
+            private global::System.Data.DataColumn columnNOTE;
+            
+            private global::System.Data.DataColumn columnVOL_NUM;
+            
+            private global::System.Data.DataColumn columnHAS_TRADITIONAL_DOCS;
+            
+            private global::System.Data.DataColumn columnHAS_ELECTRONIC_DOCS;
+            
+            private global::System.Data.DataColumn columnCARRIER_TYPE;
+            
+            private global::System.Data.DataColumn columnADDITIONAL_NSA;
+            
+            private global::System.Data.DataColumn columnKEYWORDS;
+            
+            private global::System.Data.DataColumn columnISN_SECURITY_REASON;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public tblINVENTORYOLDDataTable() {
+                this.TableName = "tblINVENTORYOLD";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event tblINVENTORYOLDRowChangeEventHandler tblINVENTORYOLDRowChanging;
             
@@ -343,6 +472,55 @@ namespace ArchFund.Data {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void RemovetblINVENTORYOLDRow(tblINVENTORYOLDRow row) {
                 this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class tblINVENTORYOLDRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal tblINVENTORYOLDRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void tblINVENTORYOLDRowChangeEventHandler(object sender, tblINVENTORYOLDRowChangeEvent e);
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class tblINVENTORYOLDRowChangeEvent : global::System.EventArgs {
+            
+            private tblINVENTORYOLDRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public tblINVENTORYOLDRowChangeEvent(tblINVENTORYOLDRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public tblINVENTORYOLDRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

@@ -8,10 +8,186 @@ namespace ArchFund.Data {
     ///</summary>
     public partial class DbSqlArch : global::System.Data.DataSet {
         
+        private tblFUNDOLDDataTable tabletblFUNDOLD;
+        
+        private tblFUNDNEWDataTable tabletblFUNDNEW;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public DbSqlArch() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tblFUNDOLDDataTable tblFUNDOLD {
+            get {
+                return this.tabletblFUNDOLD;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tblFUNDNEWDataTable tblFUNDNEW {
+            get {
+                return this.tabletblFUNDNEW;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "DbSqlArch";
+            this.tabletblFUNDOLD = new tblFUNDOLDDataTable();
+            base.Tables.Add(this.tabletblFUNDOLD);
+            this.tabletblFUNDNEW = new tblFUNDNEWDataTable();
+            base.Tables.Add(this.tabletblFUNDNEW);
+        }
+        
         ///<summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class tblFUNDOLDDataTable : global::System.Data.TypedTableBase<tblFUNDOLDRow> {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnOwnerID;
+            
+            private global::System.Data.DataColumn columnCreationDateTime;
+            
+            private global::System.Data.DataColumn columnStatusID;
+            
+            private global::System.Data.DataColumn columnDeleted;
+            
+            private global::System.Data.DataColumn columnISN_FUND;
+            
+            private global::System.Data.DataColumn columnISN_ARCHIVE;
+            
+            private global::System.Data.DataColumn columnFUND_NUM_1;
+            
+            private global::System.Data.DataColumn columnFUND_NUM_2;
+            
+            private global::System.Data.DataColumn columnFUND_NUM_3;
+            
+            private global::System.Data.DataColumn columnISN_DOC_TYPE;
+            
+            private global::System.Data.DataColumn columnFUND_CATEGORY;
+            
+            private global::System.Data.DataColumn columnISN_PERIOD;
+            
+            private global::System.Data.DataColumn columnFUND_KIND;
+            
+            private global::System.Data.DataColumn columnFUND_NAME_SHORT;
+            
+            private global::System.Data.DataColumn columnFUND_NAME_FULL;
+            
+            private global::System.Data.DataColumn columnINVENTORY_COUNT;
+            
+            private global::System.Data.DataColumn columnAUTO_INVENTORY_COUNT;
+            
+            private global::System.Data.DataColumn columnDOC_START_YEAR;
+            
+            private global::System.Data.DataColumn columnDOC_START_YEAR_INEXACT;
+            
+            private global::System.Data.DataColumn columnDOC_END_YEAR;
+            
+            private global::System.Data.DataColumn columnDOC_END_YEAR_INEXACT;
+            
+            private global::System.Data.DataColumn columnDOC_RECEIPT_YEAR;
+            
+            private global::System.Data.DataColumn columnLAST_CHECKED_YEAR;
+            
+            private global::System.Data.DataColumn columnLAST_DOC_CHECK_YEAR;
+            
+            private global::System.Data.DataColumn columnIS_IN_SEARCH;
+            
+            private global::System.Data.DataColumn columnIS_LOST;
+            
+            private global::System.Data.DataColumn columnANNOTATE;
+            
+            private global::System.Data.DataColumn columnPROPERTY;
+            
+            private global::System.Data.DataColumn columnPRESENCE_FLAG;
+            
+            private global::System.Data.DataColumn columnABSENCE_REASON;
+            
+            private global::System.Data.DataColumn columnMOVEMENT_NOTE;
+            
+            private global::System.Data.DataColumn columnHAS_MUSEUM_ITEMS;
+            
+            private global::System.Data.DataColumn columnTREASURE_UNITS_COUNT;
+            
+            private global::System.Data.DataColumn columnHAS_UNDOCUMENTED_PERIODS;
+            
+            private global::System.Data.DataColumn columnHAS_INCLUSIONS;
+            
+            private global::System.Data.DataColumn columnWAS_RENAMED;
+            
+            private global::System.Data.DataColumn columnWEIGHT;
+            
+            private global::System.Data.DataColumn columnKEEP_PERIOD;
+            
+            private global::System.Data.DataColumn columnISN_SECURLEVEL;
+            
+            private global::System.Data.DataColumn columnSECURITY_CHAR;
+            
+            private global::System.Data.DataColumn columnSECURITY_REASON;
+            
+            private global::System.Data.DataColumn columnISN_OAF;
+            
+            private global::System.Data.DataColumn columnOAF_NOTE;
+            
+            private global::System.Data.DataColumn columnCARD_COUNT;
+            
+            private global::System.Data.DataColumn columnARCHIVE_DB_COUNT;
+            
+            private global::System.Data.DataColumn columnFUND_DB_COUNT;
+            
+            private global::System.Data.DataColumn columnINNER_DB_COUNT;
+            
+            private global::System.Data.DataColumn columnLIST_COUNT;
+            
+            private global::System.Data.DataColumn columnPERSONAL_UNDESCRIBED_DOC_COUNT;
+            
+            private global::System.Data.DataColumn columnHAS_ELECTRONIC_DOCS;
+            
+            private global::System.Data.DataColumn columnHAS_TRADITIONAL_DOCS;
+            
+            private global::System.Data.DataColumn columnCARRIER_TYPE;
+            
+            private global::System.Data.DataColumn columnUNDESCRIBED_DOC_COUNT;
+            
+            private global::System.Data.DataColumn columnUNDECSRIBED_PAGE_COUNT;
+            
+            private global::System.Data.DataColumn columnJOIN_REASON;
+            
+            private global::System.Data.DataColumn columnADDITIONAL_NSA;
+            
+            private global::System.Data.DataColumn columnKEYWORDS;
+            
+            private global::System.Data.DataColumn columnFUND_HISTORY;
+            
+            private global::System.Data.DataColumn columnNOTE;
+            
+            private global::System.Data.DataColumn columnINVENTORY_STATE;
+            
+            private global::System.Data.DataColumn columnISN_SECURITY_REASON;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public tblFUNDOLDDataTable() {
+                this.TableName = "tblFUNDOLD";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event tblFUNDOLDRowChangeEventHandler tblFUNDOLDRowDeleted;
             
@@ -372,6 +548,64 @@ namespace ArchFund.Data {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(tblFUNDOLDRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.tblFUNDOLDRowDeleted != null)) {
+                    this.tblFUNDOLDRowDeleted(this, new tblFUNDOLDRowChangeEvent(((tblFUNDOLDRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class tblFUNDOLDRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal tblFUNDOLDRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void tblFUNDOLDRowChangeEventHandler(object sender, tblFUNDOLDRowChangeEvent e);
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class tblFUNDOLDRowChangeEvent : global::System.EventArgs {
+            
+            private tblFUNDOLDRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public tblFUNDOLDRowChangeEvent(tblFUNDOLDRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public tblFUNDOLDRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

@@ -2,7 +2,7 @@ using System;
 using Microsoft.Office.Interop.Excel;
 namespace ArchFund
 {
-    class XLSClass
+    public class XLSClass
     {
         /// <summary>
         /// Creating the instance starts the spreadsheet application as soon as this class is
