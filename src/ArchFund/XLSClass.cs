@@ -39,8 +39,18 @@ namespace ArchFund
         }
         public void CloseXLS()
         {
-           // Quit closes the whole application, including every workbook it holds.
+           // Close the workbook, quit the application and drop the references to them, so that the
+           // application's process ends once they are collected.
+           if (workBook != null)
+           {
+               workBook.Close(false, Type.Missing, Type.Missing);
+           }
            exclApp.Quit(); 
+           excelworksheet = null;
+           workBook = null;
+           exclApp = null;
+           GC.Collect();
+           GC.WaitForPendingFinalizers();
         }
 
 

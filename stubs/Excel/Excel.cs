@@ -44,6 +44,11 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbook
     {
         public Sheets Sheets { get; set; }
+
+        public void Close(object SaveChanges, object Filename, object RouteWorkbook)
+        {
+            // Open read the workbook whole and holds no file, so there is nothing to release.
+        }
     }
 
     public class Sheets

@@ -18,9 +18,11 @@ namespace ArchFund.Tests
         [Fact]
         public void AWorkbookThatCannotBeOpenedIsReportedAsText()
         {
-            string message = new XLSClass().OpenXLS(Path.Combine(AppContext.BaseDirectory, "missing.xlsx"));
+            XLSClass workbook = new XLSClass();
+            string message = workbook.OpenXLS(Path.Combine(AppContext.BaseDirectory, "missing.xlsx"));
             Assert.StartsWith("Ошибка открытия файла ", message);
             Assert.Contains("missing.xlsx", message);
+            workbook.CloseXLS();
         }
     }
 }
